@@ -26,8 +26,8 @@ namespace SerialView
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Settings.Default.Form1 = Size;
-            Settings.Default.Form1Location = Location;
+            Settings.Default.Form1 = WindowState == FormWindowState.Normal ? Size : RestoreBounds.Size;
+            Settings.Default.Form1Location = WindowState == FormWindowState.Normal ? Location : RestoreBounds.Location;
             Settings.Default.splitContainerDistance = splitContainer.SplitterDistance;
             Settings.Default.txtUrl = txtUrl.Text;
             Settings.Default.txtAdr = txtAdr.Text;
